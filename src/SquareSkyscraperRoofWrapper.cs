@@ -10,6 +10,8 @@ namespace Varwin.Types.SquareSkyscraperRoof_61a631b74d7d47ef888d98c836ecd7a4
 {
 	public class SquareSkyscraperRoofWrapper : Varwin.Wrapper
 	{
+		public VarwinObjectDescriptor VarwinObjectDescriptor;
+		public VarwinObject VarwinObject_0;
 		public SquareSkyscraperRoofWrapper(GameObject gameObject) : base(gameObject)
 		{
 			// The descriptor is read from the root object itself, not its children.
